@@ -71,7 +71,7 @@ public class Line : SplinePrimitive
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3359045, XrefRangeEnd = 3359053, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override void Generate()
+    public unsafe override void Generate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the same virtual dispatch as GetSplineType; the invoke result is ignored.
