@@ -30,7 +30,7 @@ public class TrainCamera : UnityEngine.MonoBehaviour
 	public unsafe Transform target {
 		// A zero field pointer maps to null; otherwise the object pool hands back the managed
 		// wrapper for that native Transform.
-		get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_target)); return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(ptr); }
+		get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_target)); return ptr == 0 ? null : Il2CppObjectPool.Get<Transform>(ptr); }
 		// Reference fields go through the write barrier so the collector sees the new Transform; a
 		// null value stores a zero pointer.
 		set { nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_target), IL2CPP.Il2CppObjectBaseToPtr(value)); }
@@ -52,7 +52,7 @@ public class TrainCamera : UnityEngine.MonoBehaviour
 	}
 
 	public unsafe Transform trs {
-		get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_trs)); return ptr == 0 ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Transform>(ptr); }
+		get { nint ptr = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_trs)); return ptr == 0 ? null : Il2CppObjectPool.Get<Transform>(ptr); }
 		set { nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int)IL2CPP.il2cpp_field_get_offset(TrainCamera.NativeFieldInfoPtr_trs), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 	}
 

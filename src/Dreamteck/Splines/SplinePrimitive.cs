@@ -31,7 +31,7 @@ public class SplinePrimitive : Il2CppSystem.Object
         IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSplineType_Public_Virtual_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum result comes back boxed and is read through the unboxed pointer.
-        return *(Spline.Type*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+        return *(Spline.Type*)IL2CPP.il2cpp_object_unbox(ptr);
     }
 
     [CallerCount(0)]

@@ -31,12 +31,12 @@ public class AddForceAlongPath : MonoBehaviour
 		{
 			// force is a value field, so it is read straight from native memory with no null check
 			// or pooling.
-			return *(float*)(nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_force));
+			return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_force));
 		}
 		// Writes the float in place; no write barrier is needed because no reference is stored.
 		set
 		{
-			*(float*)((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_force))) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_force)) = value;
 		}
 	}
 
@@ -45,23 +45,20 @@ public class AddForceAlongPath : MonoBehaviour
 		get
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* intPtr = (void*)((nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_rb)));
-			nint nativeObjectPointer = *(nint*)intPtr;
-			Rigidbody val;
+			nint nativeObjectPointer = *(nint*)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_rb));
 			// A zero native reference becomes null, so callers must handle an unassigned body.
 			if (nativeObjectPointer != 0)
 			{
 				return Il2CppObjectPool.Get<Rigidbody>(nativeObjectPointer);
 			}
-			val = null;
-			return val;
+			return null;
 		}
 		set
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier keeps the native collector aware of the stored body; assigning
 			// null clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_rb)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -70,22 +67,19 @@ public class AddForceAlongPath : MonoBehaviour
 		get
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			void* intPtr = (void*)((nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_projector)));
-			nint nativeObjectPointer = *(nint*)intPtr;
-			SplineProjector val;
+			nint nativeObjectPointer = *(nint*)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_projector));
 			// An unassigned projector reads back as null rather than a wrapper around address
 			// zero.
 			if (nativeObjectPointer != 0)
 			{
 				return Il2CppObjectPool.Get<SplineProjector>(nativeObjectPointer);
 			}
-			val = null;
-			return val;
+			return null;
 		}
 		set
 		{
 			nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_projector)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(AddForceAlongPath.NativeFieldInfoPtr_projector)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

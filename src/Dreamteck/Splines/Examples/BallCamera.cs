@@ -15,7 +15,7 @@ namespace Dreamteck.Splines.Examples
             IntPtr exception;
             // The native Awake is called with no arguments. If the native side raises an
             // exception, the next line rethrows it as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -25,7 +25,7 @@ namespace Dreamteck.Splines.Examples
             IntPtr exception;
             // Forwards the physics step to the native FixedUpdate, with the same exception
             // handling as Awake.
-            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -186,7 +186,7 @@ namespace Dreamteck.Splines.Examples
         public unsafe BallCamera() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BallCamera>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(BallCamera.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

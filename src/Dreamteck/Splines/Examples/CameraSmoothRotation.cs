@@ -15,31 +15,28 @@ namespace Dreamteck.Splines.Examples {
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1068878, XrefRangeEnd = 1068883, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Start()
         {
-            IntPtr intPtr2;
             // Start takes no arguments, so the argument array is null. A native exception comes
             // back through the out pointer rather than being thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
             // Rethrows any native exception as a managed one. The returned object pointer is
             // ignored because the method returns void.
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1068883, XrefRangeEnd = 1068893, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Update()
         {
-            IntPtr intPtr2;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 28615, RefRangeEnd = 28616, XrefRangeStart = 28615, XrefRangeEnd = 28616, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe CameraSmoothRotation() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CameraSmoothRotation>.NativeClassPtr))
         {
-            IntPtr intPtr2;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -60,10 +57,10 @@ namespace Dreamteck.Splines.Examples {
         {
             get
                 {
-                    var intPtr = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_follower));
+                    var field = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_follower));
                     // A zero field maps to null. Otherwise the pool supplies the managed wrapper
                     // for that native object.
-                    return intPtr != (IntPtr) 0 ? Il2CppObjectPool.Get<SplineFollower>(intPtr) : null;
+                    return field != IntPtr.Zero ? Il2CppObjectPool.Get<SplineFollower>(field) : null;
                 }
             set
                 {
@@ -78,8 +75,8 @@ IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (IntPtr) ((byte*) thisPtr + (int) I
         {
             get
                 {
-                    var intPtr = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trs));
-                    return intPtr != (IntPtr) 0 ? Il2CppObjectPool.Get<Transform>(intPtr) : null;
+                    var field = *(IntPtr*)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_trs));
+                    return field != IntPtr.Zero ? Il2CppObjectPool.Get<Transform>(field) : null;
                 }
             set
                 {

@@ -66,9 +66,7 @@ public class SetMaterialColor : MonoBehaviour
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The field address is the object pointer plus the runtime-reported offset, so layout
             // changes in the native class are picked up automatically.
-            void* intPtr = (void*)((nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_colors)));
-            nint nativeObjectPointer = *(nint*)intPtr;
-            Il2CppStructArray<Color> val;
+            nint nativeObjectPointer = *(nint*)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_colors));
             // A zero native reference maps to null instead of a wrapper around address zero.
             if (nativeObjectPointer != 0)
             {
@@ -76,15 +74,14 @@ public class SetMaterialColor : MonoBehaviour
                 // one managed object.
                 return Il2CppObjectPool.Get<Il2CppStructArray<Color>>(nativeObjectPointer);
             }
-            val = null;
-            return val;
+            return null;
         }
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Reference stores go through the write barrier so the native garbage collector sees
             // the new reference; a null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_colors)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_colors)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -93,20 +90,17 @@ public class SetMaterialColor : MonoBehaviour
         get
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            void* intPtr = (void*)((nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_rend)));
-            nint nativeObjectPointer = *(nint*)intPtr;
-            SplineRenderer val;
+            nint nativeObjectPointer = *(nint*)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_rend));
             if (nativeObjectPointer != 0)
             {
                 return Il2CppObjectPool.Get<SplineRenderer>(nativeObjectPointer);
             }
-            val = null;
-            return val;
+            return null;
         }
         set
         {
             nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)(void*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_rend)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((byte*)objectPointer + IL2CPP.il2cpp_field_get_offset(SetMaterialColor.NativeFieldInfoPtr_rend)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -66,7 +66,7 @@ public class Line : SplinePrimitive
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The enum result comes back boxed; unboxing yields a pointer to the value, which is read
         // as Spline.Type.
-        return *(Spline.Type*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
+        return *(Spline.Type*)IL2CPP.il2cpp_object_unbox(ptr);
     }
 
     [CallerCount(0)]
@@ -75,7 +75,7 @@ public class Line : SplinePrimitive
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the same virtual dispatch as GetSplineType; the invoke result is ignored.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +86,7 @@ public class Line : SplinePrimitive
     {
         // The chained constructor has already allocated a native object; this runs the native
         // constructor on it so its fields get their native defaults.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

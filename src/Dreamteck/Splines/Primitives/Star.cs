@@ -20,21 +20,21 @@ public class Star : SplinePrimitive
     /// Field handle for the native radius field. It is set once in the static constructor and used
     /// by the radius property to find the field offset.
     /// </summary>
-    private static readonly System.IntPtr NativeFieldInfoPtr_radius;
+    private static readonly IntPtr NativeFieldInfoPtr_radius;
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_depth;
+    private static readonly IntPtr NativeFieldInfoPtr_depth;
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_sides;
+    private static readonly IntPtr NativeFieldInfoPtr_sides;
 
     /// <summary>
     /// These method handles are resolved by token from the native class. The two virtual ones are
     /// only keys for looking up each object's override.
     /// </summary>
-    private static readonly System.IntPtr NativeMethodInfoPtr_GetSplineType_Public_Virtual_Type_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSplineType_Public_Virtual_Type_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     static Star()
     {
@@ -56,27 +56,25 @@ public class Star : SplinePrimitive
     [CachedScanResults(RefRangeStart = 134564, RefRangeEnd = 134565, XrefRangeStart = 134564, XrefRangeEnd = 134565, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override Spline.Type GetSplineType()
     {
-        IntPtr exc = default(IntPtr);
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Looking up the method through il2cpp_object_get_virtual_method picks the override for
         // the object's actual native class. The method takes no arguments, so null is passed.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSplineType_Public_Virtual_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetSplineType_Public_Virtual_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // exc stays zero on success. Otherwise the native exception is raised here, before the
         // boxed result is read.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed enum. Unboxing gives a pointer to its value, which is
         // read as Spline.Type.
-        return *(Spline.Type*)(void*)IL2CPP.il2cpp_object_unbox(result);
+        return *(Spline.Type*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 3359286, XrefRangeEnd = 3359297, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe override void Generate()
     {
-        IntPtr exc = default(IntPtr);
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Uses the same virtual dispatch as GetSplineType, and its return value is ignored.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Generate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -85,10 +83,9 @@ public class Star : SplinePrimitive
     public unsafe Star()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Star>.NativeClassPtr))
     {
-        IntPtr exc = default(IntPtr);
         // Allocation alone does not run the native constructor, so it is invoked here directly,
         // without virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -106,11 +103,11 @@ public class Star : SplinePrimitive
         {
             // The offset is looked up on every access, and the value is read straight from the
             // object's memory at base plus offset, with no native code running.
-            return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_radius)) = value;
         }
     }
 
@@ -118,11 +115,11 @@ public class Star : SplinePrimitive
     {
         get
         {
-            return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth));
+            return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth));
         }
         set
         {
-            *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth)) = value;
+            *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_depth)) = value;
         }
     }
 
@@ -131,11 +128,11 @@ public class Star : SplinePrimitive
         get
         {
             // sides is stored as a 32-bit int, while radius and depth are floats.
-            return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sides));
+            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sides));
         }
         set
         {
-            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sides)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sides)) = value;
         }
     }
 }
