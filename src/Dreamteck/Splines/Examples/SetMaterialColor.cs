@@ -18,12 +18,12 @@ public class SetMaterialColor : MonoBehaviour
 
     private static readonly IntPtr NativeFieldInfoPtr_rend;
 
+    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
     /// <summary>
     /// SetColor has a cached handle but no managed wrapper here, so it can only be reached by
     /// invoking this handle directly.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
-
     private static readonly IntPtr NativeMethodInfoPtr_SetColor_Public_Void_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
